@@ -1,0 +1,32 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class OffsetTextureAnimate : MonoBehaviour
+{
+	public OffsetTextureAnimate()
+	{
+		scrollSpeedX = 0.015f;
+		scrollSpeedY = 0.015f;
+		scrollSpeedXMaterial2 = 0.015f;
+		scrollSpeedYMaterial2 = 0.015f;
+	}
+
+	public virtual void Update()
+	{
+		// Offset is absolute from Time.time rather than accumulated per frame, so speed changes
+		// jump the texture position instead of continuing smoothly.
+		float offsetx = Time.time * scrollSpeedX;
+		float offsety = Time.time * scrollSpeedY;
+		float offsetx2 = Time.time * scrollSpeedXMaterial2;
+		float offsety2 = Time.time * scrollSpeedYMaterial2;
+		// Both maps take the same offset, keeping normals aligned with the main texture; accessing
+		// material instantiates a per-renderer copy.
+		GetComponent<Renderer>().material.SetTextureOffset("_BumpMap", new Vector2(offsetx, offsety));
+		GetComponent<Renderer>().material.SetTextureOffset("_MainTex", new Vector2(offsetx, offsety));
+	}
+
+	public void Main()
+	{
+	}
+
+}
