@@ -3,6 +3,11 @@ using UnityEngine;
 [System.Serializable]
 public partial class OffsetTextureAnimate : MonoBehaviour
 {
+	public float scrollSpeedX;
+	public float scrollSpeedY;
+	public float scrollSpeedXMaterial2;
+	public float scrollSpeedYMaterial2;
+
 	public OffsetTextureAnimate()
 	{
 		scrollSpeedX = 0.015f;
@@ -19,9 +24,9 @@ public partial class OffsetTextureAnimate : MonoBehaviour
 		float offsety = Time.time * scrollSpeedY;
 		float offsetx2 = Time.time * scrollSpeedXMaterial2;
 		float offsety2 = Time.time * scrollSpeedYMaterial2;
-		// Both maps take the same offset, keeping normals aligned with the main texture; accessing
+		// The bump map scrolls at the Material2 speeds; accessing
 		// material instantiates a per-renderer copy.
-		GetComponent<Renderer>().material.SetTextureOffset("_BumpMap", new Vector2(offsetx, offsety));
+		GetComponent<Renderer>().material.SetTextureOffset("_BumpMap", new Vector2(offsetx2, offsety2));
 		GetComponent<Renderer>().material.SetTextureOffset("_MainTex", new Vector2(offsetx, offsety));
 	}
 
